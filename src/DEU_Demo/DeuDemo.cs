@@ -98,6 +98,7 @@ namespace GenericHid
         CAN_RX_DRV_GETCURRENT = 0x03,
         CAN_RX_BRDIDS  = 0x04,
         CAN_TEMPS      = 0x05,
+        VERSION        = 0x06,
     }
 
     public enum Channel : byte

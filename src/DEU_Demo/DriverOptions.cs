@@ -304,5 +304,14 @@ namespace DEU_Demo
         /// </summary>
         private Main mainfrm;
 
+        public DriverOptions(EcuSimUSB ecuSim, DeuDemo driverBrd, Main main)
+        {
+            EcuSim = ecuSim;
+            DriverBrd = driverBrd;
+            mainfrm = main;
+        }
+
+        public Settings Config { get { return new Settings(); } set { } }
+
     }
 }

@@ -420,7 +420,7 @@ namespace DEU_Demo
 #endregion
 #region Temperatures
 
-                case (byte)GenericHid.CanRxCmd.TEMPERATURES:
+                case (byte)GenericHid.CanRxCmd.CAN_TEMPS:
                     if ((e.data[10] & 0x80) == 0x80)
                     {
                         e.data[10] = (byte)~e.data[10];
@@ -471,7 +471,7 @@ namespace DEU_Demo
 #endregion
 #region Board IDs
 
-                case (byte)GenericHid.CanRxCmd.BOARD_ID:
+                case (byte)GenericHid.CanRxCmd.CAN_RX_BRDIDS:
                     SBCBoardID = e.data[10];
                     DriverBoardID = e.data[11];
                     WindowLifterBoardID = e.data[12];
