@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using GenericHid;
 
@@ -306,12 +307,193 @@ namespace DEU_Demo
 
         public DriverOptions(EcuSimUSB ecuSim, DeuDemo driverBrd, Main main)
         {
+            InitializeComponent();
             EcuSim = ecuSim;
             DriverBrd = driverBrd;
             mainfrm = main;
         }
 
-        public Settings Config { get { return new Settings(); } set { } }
+        /// <summary>
+        /// The settings the controls show. The getter returns a new object; the setter clamps
+        /// each value into its control's range and leaves the given object unchanged.
+        /// </summary>
+        public Settings Config
+        {
+            get
+            {
+                Settings s = new Settings();
+                Transfer(false, s);
+                return s;
+            }
+            set { Transfer(true, value); }
+        }
+
+        // load: s into the controls (clamped); otherwise the controls into s.
+        private void Transfer(bool load, Settings s)
+        {
+            MirrorConfig m = s.MirrorOptions;
+            Num(load, Retry_xy_cnt, ref m.RetryXy);
+            Num(load, Retry_heat_cnt, ref m.RetryHeater);
+            Num(load, Retry_Fold_cnt, ref m.RetryFold);
+            Num(load, Retry_ECM_cnt, ref m.RetryECM);
+            if (load)
+            {
+                Fold_Ithcontrol.Checked = m.FoldControl == fold_control.ILEVEL_FIX || m.FoldControl == fold_control.ILEVEL_VS;
+                Fold_Fixtime.Checked = !Fold_Ithcontrol.Checked;
+                cb_fold_ith_vs.Checked = m.FoldControl == fold_control.ILEVEL_VS;
+                Put(Fold_Ith, m.I_th / 1000m);
+            }
+            else
+            {
+                m.FoldControl = !Fold_Ithcontrol.Checked ? fold_control.FIXED_T
+                    : cb_fold_ith_vs.Checked ? fold_control.ILEVEL_VS : fold_control.ILEVEL_FIX;
+                m.I_th = Convert.ToUInt16(Fold_Ith.Value * 1000); // Fold_Ith shows A, I_th is mA
+            }
+            Num(load, Fold_Fixtime_cnt, ref m.t_fixon);
+            Num(load, Fold_Tstall, ref m.t_stall);
+            Num(load, Fold_Ttimeout, ref m.t_timeout);
+            Chk(load, chk_ECMfastdischarge, ref m.ECM_FastDischargeEN);
+            Pair(load, ECM_FSRhigh_select, ECM_FSRlow_select, ref m.ECM_FSR_highVmode);
+
+            LockConfig l = s.LockOptions;
+            Num(load, Retry_main, ref l.RetryMain);
+            Num(load, tactive_main, ref l.tactive_main);
+            Num(load, tbreak_main, ref l.tbreak_main);
+            Num(load, Retry_safe, ref l.RetrySafe);
+            Num(load, tactive_safe, ref l.tactive_safe);
+            Num(load, tbreak_safe, ref l.tbreak_safe);
+            Num(load, Lock_Trep, ref l.Trep);
+            bool conc = l.activation == lock_drive.Concurrent;
+            Pair(load, Lockop_conc, Lockop_seq, ref conc);
+            if (!load) l.activation = conc ? lock_drive.Concurrent : lock_drive.Sequential;
+
+            Bulb(load, s.Bulb1Options, Bulb1_modesel_LED, Bulb1_modesel_bulb, Bulb1_Tstartup,
+                Bulb1_Thdim_sel, Bulb1_tfadein_sel, Bulb1_tfadeout_sel);
+            Led(load, s.Bulb1Options, Bulb1_PWMfreq_sel, Bulb1_retry, Bulb1_VSlimit_val, Bulb1_FixedPWM_val, Bulb1_VReg_val,
+                Bulb1_PWMdis, Bulb1_VSlim_sel, Bulb1_GlobalPWM_sel, Bulb1_FixedPWM_sel, Bulb1_Vreg_sel);
+            Bulb(load, s.Bulb2Options, bulb2_modesel_LED, bulb2_modesel_bulb, bulb2_Tstartup,
+                bulb2_Thdim_sel, bulb2_tfadein_sel, bulb2_tfadeout_sel);
+            Led(load, s.Bulb2Options, bulb2_PWMfreq_sel, bulb2_retry, bulb2_vslim, bulb2_fixPWM, bulb2_vreg,
+                bulb2_PWMdis, bulb2_vslim_sel, bulb2_globalpwm_sel, bulb2_fixdc_sel, bulb2_vreg_sel);
+            Led(load, s.Led1Options, led1_pwmfreq, led1_retry, led1_vslim_val, led1_pwmval, led1_vreg,
+                led1_disPWM_sel, led1_vslim_sel, led1_global_dim_sel, led1_fixdc_sel, led1_vreg_sel);
+            Led(load, s.Led2Options, led2_pwmfreq, led2_retry, led2_vslim_val, led2_pwmval, led2_vreg,
+                led2_disPWM_sel, led2_vslim_sel, led2_global_dim_sel, led2_fixdc_sel, led2_vreg_sel);
+            if (load) TrackValue_Changed(this, EventArgs.Empty);
+        }
+
+        private static void Bulb(bool load, BulbConfig c, RadioButton led, RadioButton bulb, NumericUpDown tstartup,
+            CheckBox theatre, TrackBar fadein, TrackBar fadeout)
+        {
+            Pair(load, led, bulb, ref c.LEDmode);
+            Num(load, tstartup, ref c.tstartup);
+            Chk(load, theatre, ref c.TheatreEnable);
+            Bar(load, fadein, ref c.theatre_fadein);
+            Bar(load, fadeout, ref c.theatre_fadeout);
+        }
+
+        // mode: the radio buttons in PWM_options order (DC, VS_limit, Global_PWM, FixedDC, VREG).
+        private static void Led(bool load, LedConfig c, ComboBox freq, NumericUpDown retry, NumericUpDown vslim,
+            TrackBar duty, NumericUpDown vreg, params RadioButton[] mode)
+        {
+            if (load) freq.SelectedIndex = c.PwmFreqHigh ? 1 : 0;
+            else c.PwmFreqHigh = freq.SelectedIndex == 1; // -1 (nothing selected) is low
+            Num(load, retry, ref c.retry);
+            Num(load, vslim, ref c.VSlimit);
+            Num(load, vreg, ref c.VReg);
+            ushort dc = c.DutyCycle;
+            Bar(load, duty, ref dc);
+            int k = load ? (int)c.pwm_mode : Array.FindIndex(mode, r => r.Checked);
+            if (k < 0 || k >= mode.Length) k = 0; // unknown mode or none checked: DC
+            if (load)
+            {
+                for (int i = 0; i < mode.Length; i++) mode[i].Checked = i == k;
+            }
+            else
+            {
+                c.DutyCycle = (byte)dc;
+                c.pwm_mode = (PWM_options)k;
+            }
+        }
+
+        // NumericUpDown.Value and TrackBar.Value throw outside Minimum..Maximum, so load clamps.
+        private static void Num(bool load, NumericUpDown n, ref ushort v)
+        {
+            if (load) Put(n, v);
+            else v = Convert.ToUInt16(n.Value);
+        }
+
+        private static void Num(bool load, NumericUpDown n, ref byte v)
+        {
+            ushort u = v;
+            Num(load, n, ref u);
+            if (!load) v = (byte)u;
+        }
+
+        private static void Put(NumericUpDown n, decimal v)
+        {
+            n.Value = Math.Min(Math.Max(v, n.Minimum), n.Maximum);
+        }
+
+        private static void Bar(bool load, TrackBar t, ref ushort v)
+        {
+            if (load) t.Value = Math.Min(Math.Max(v, t.Minimum), t.Maximum);
+            else v = (ushort)t.Value;
+        }
+
+        private static void Chk(bool load, CheckBox c, ref bool v)
+        {
+            if (load) c.Checked = v;
+            else v = c.Checked;
+        }
+
+        // A radio pair sharing one parent: yes checked means true.
+        private static void Pair(bool load, RadioButton yes, RadioButton no, ref bool v)
+        {
+            if (load)
+            {
+                yes.Checked = v;
+                no.Checked = !v;
+            }
+            else v = yes.Checked;
+        }
+
+        // Shows each TrackBar's value in the label beside it.
+        private void TrackValue_Changed(object sender, EventArgs e)
+        {
+            lbl_bulb1_fadein.Text = "Fade in: " + Bulb1_tfadein_sel.Value + " ms";
+            lbl_bulb1_fadeout.Text = "Fade out: " + Bulb1_tfadeout_sel.Value + " ms";
+            bulb1_lbl_dc.Text = Bulb1_FixedPWM_val.Value + " %";
+            bulb2_lbl_fadein.Text = "Fade in: " + bulb2_tfadein_sel.Value + " ms";
+            bulb2_lbl_fadeout.Text = "Fade out: " + bulb2_tfadeout_sel.Value + " ms";
+            bulb2_lbl_fixpwm.Text = bulb2_fixPWM.Value + " %";
+            led1_pwmlabel.Text = led1_pwmval.Value + " %";
+            led2_pwmlabel.Text = led2_pwmval.Value + " %";
+        }
+
+        private void Option_Accept_Click(object sender, EventArgs e)
+        {
+            Settings s = Config;
+            mainfrm.Config = s;
+            DriverBrd.Config(s);
+            Hide();
+        }
+
+        private void Option_Cancel_Click(object sender, EventArgs e)
+        {
+            Config = mainfrm.Config;
+            Hide();
+        }
+
+        // Main keeps this one instance and shows it again, so the window's X only hides it.
+        private void DriverOptions_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (e.CloseReason == CloseReason.UserClosing)
+            {
+                e.Cancel = true;
+                Hide();
+            }
+        }
 
     }
 }

@@ -25,6 +25,7 @@ namespace DEU_Demo
 			this.btn_driveroptions = new System.Windows.Forms.Button();
 			this.btn_status = new System.Windows.Forms.Button();
 			this.btn_tempShow = new System.Windows.Forms.Button();
+			this.btn_getTemp = new System.Windows.Forms.Button();
 			this.groupBox10 = new System.Windows.Forms.GroupBox();
 			this.lbl_dutycycle = new System.Windows.Forms.Label();
 			this.tb_pwm = new System.Windows.Forms.TrackBar();
@@ -47,6 +48,7 @@ namespace DEU_Demo
 			this.imglist_lock = new System.Windows.Forms.ImageList(this.components);
 			this.groupBox1 = new System.Windows.Forms.GroupBox();
 			this.groupBox4 = new System.Windows.Forms.GroupBox();
+			this.btn_ecm_on = new System.Windows.Forms.Button();
 			this.btn_ECM_off = new System.Windows.Forms.Button();
 			this.tb_ecm_level = new System.Windows.Forms.TrackBar();
 			this.groupBox3 = new System.Windows.Forms.GroupBox();
@@ -134,6 +136,7 @@ namespace DEU_Demo
 			this.panel1.Controls.Add(this.btn_driveroptions);
 			this.panel1.Controls.Add(this.btn_status);
 			this.panel1.Controls.Add(this.btn_tempShow);
+			this.panel1.Controls.Add(this.btn_getTemp);
 			this.panel1.Controls.Add(this.groupBox10);
 			this.panel1.Controls.Add(this.groupBox12);
 			this.panel1.Controls.Add(this.groupBox6);
@@ -213,6 +216,16 @@ namespace DEU_Demo
 			this.btn_tempShow.Text = "Temperatures...";
 			this.btn_tempShow.UseVisualStyleBackColor = true;
 			this.btn_tempShow.Click += new System.EventHandler(this.btn_tempShow_Click);
+			// 
+			// btn_getTemp
+			// 
+			this.btn_getTemp.Location = new System.Drawing.Point(427, 262);
+			this.btn_getTemp.Name = "btn_getTemp";
+			this.btn_getTemp.Size = new System.Drawing.Size(55, 25);
+			this.btn_getTemp.TabIndex = 23;
+			this.btn_getTemp.Text = "Get Temp";
+			this.btn_getTemp.UseVisualStyleBackColor = true;
+			this.btn_getTemp.Click += new System.EventHandler(this.btn_getTemp_Click);
 			// 
 			// groupBox10
 			// 
@@ -469,6 +482,7 @@ namespace DEU_Demo
 			// 
 			// groupBox4
 			// 
+			this.groupBox4.Controls.Add(this.btn_ecm_on);
 			this.groupBox4.Controls.Add(this.btn_ECM_off);
 			this.groupBox4.Controls.Add(this.tb_ecm_level);
 			this.groupBox4.Location = new System.Drawing.Point(248, 12);
@@ -479,6 +493,18 @@ namespace DEU_Demo
 			this.groupBox4.TabIndex = 8;
 			this.groupBox4.TabStop = false;
 			this.groupBox4.Text = "ECM";
+			// 
+			// btn_ecm_on
+			// 
+			this.btn_ecm_on.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+			this.btn_ecm_on.Location = new System.Drawing.Point(7, 75);
+			this.btn_ecm_on.Margin = new System.Windows.Forms.Padding(2);
+			this.btn_ecm_on.Name = "btn_ecm_on";
+			this.btn_ecm_on.Size = new System.Drawing.Size(35, 20);
+			this.btn_ecm_on.TabIndex = 2;
+			this.btn_ecm_on.Text = "ON";
+			this.btn_ecm_on.UseVisualStyleBackColor = true;
+			this.btn_ecm_on.Click += new System.EventHandler(this.btn_ecm_on_Click);
 			// 
 			// btn_ECM_off
 			// 
@@ -500,7 +526,7 @@ namespace DEU_Demo
 			this.tb_ecm_level.Maximum = 63;
 			this.tb_ecm_level.Name = "tb_ecm_level";
 			this.tb_ecm_level.Orientation = System.Windows.Forms.Orientation.Vertical;
-			this.tb_ecm_level.Size = new System.Drawing.Size(45, 84);
+			this.tb_ecm_level.Size = new System.Drawing.Size(45, 60);
 			this.tb_ecm_level.TabIndex = 1;
 			this.tb_ecm_level.TickFrequency = 8;
 			this.tb_ecm_level.Scroll += new System.EventHandler(this.tb_ecm_level_Scroll);
@@ -1067,9 +1093,11 @@ namespace DEU_Demo
 		private System.Windows.Forms.ToolStripStatusLabel lbl_drv_temp;
 		private System.Windows.Forms.Button btn_status;
 		private System.Windows.Forms.Button btn_tempShow;
+		private System.Windows.Forms.Button btn_getTemp;
 		private System.Windows.Forms.ToolStripMenuItem startTimerToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem stopTimerToolStripMenuItem;
 		private System.Windows.Forms.Timer timer_status;
+		private System.Windows.Forms.Button btn_ecm_on;
 		private System.Windows.Forms.Button btn_ECM_off;
 		private System.Windows.Forms.GroupBox groupBox12;
 		private System.Windows.Forms.NumericUpDown num_blinker_period;

@@ -138,6 +138,7 @@ namespace GenericHid
             }
             catch (Exception e)
             {
+                device = null;
                 DEU_Demo.Main.DisplayException("EcuSimUSB", e);
             }
         }
