@@ -42,15 +42,23 @@ namespace DEU_Demo.Tests
 
             Environment.SetEnvironmentVariable("ECUSIM_DEVICE", dir + "/program");
             Environment.CurrentDirectory = Root + "/src/DEU_Demo";
-            Window = new Main();
-            Window.Show();
-            Wait(() => Ctl("lbl_driverbrd").Text == "NCV7707");
+            try
+            {
+                Window = new Main();
+                Window.Show();
+                Wait(() => Ctl("lbl_driverbrd").Text == "NCV7707");
+            }
+            catch
+            {
+                Stop();
+                throw;
+            }
         }
 
         [TearDown]
         public void Stop()
         {
-            Window.Dispose();
+            if (Window != null) Window.Dispose();
             standIn.Kill();
             socat.Kill();
         }
