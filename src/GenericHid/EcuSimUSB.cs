@@ -179,6 +179,10 @@ namespace GenericHid
                     }
                 }
             }
+            catch (ThreadAbortException)
+            {
+                // The program is exiting: the runtime stops this background thread.
+            }
             catch (Exception e)
             {
                 device = null;
