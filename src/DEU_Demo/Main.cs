@@ -477,12 +477,12 @@ namespace DEU_Demo
                     WindowLifterBoardID = e.data[12];
                     InputsBoardID = e.data[13];
 
-                    // The dictionary indexer throws KeyNotFoundException for any ID not in
-                    // DeuBoards, and the labels after it are then left unset.
-                    lbl_sbcbrd.Text = DeuBoards[SBCBoardID];
-                    lbl_driverbrd.Text = DeuBoards[DriverBoardID];
-                    lbl_windowlifterbrd.Text = DeuBoards[WindowLifterBoardID];
-                    lbl_inputsbrd.Text = DeuBoards[InputsBoardID];
+                    // An ID not in DeuBoards, such as an unprogrammed board's, shows as its hex value.
+                    string board;
+                    lbl_sbcbrd.Text = DeuBoards.TryGetValue(SBCBoardID, out board) ? board : "0x" + SBCBoardID.ToString("X2");
+                    lbl_driverbrd.Text = DeuBoards.TryGetValue(DriverBoardID, out board) ? board : "0x" + DriverBoardID.ToString("X2");
+                    lbl_windowlifterbrd.Text = DeuBoards.TryGetValue(WindowLifterBoardID, out board) ? board : "0x" + WindowLifterBoardID.ToString("X2");
+                    lbl_inputsbrd.Text = DeuBoards.TryGetValue(InputsBoardID, out board) ? board : "0x" + InputsBoardID.ToString("X2");
                     break;
                 #endregion
             }
