@@ -226,7 +226,7 @@ namespace GenericHid
             byte[] setbrdid = new byte[5];
             setbrdid[0] = (byte)00;//msg[0]
             setbrdid[1] = (byte)0xA0;//msg[1]
-            setbrdid[2] = (byte)CanCmd.CAN_SET_BRD_ID ;  
+            setbrdid[2] = (byte)0x02;
             setbrdid[3] = (byte)CanCmd.CAN_SET_BRD_ID;
             setbrdid[4] = brdid;
             EcuSim.WriteCan(setbrdid);
@@ -255,9 +255,8 @@ namespace GenericHid
             dutycycle = (byte)(dutycycle * 1.27);
             setpwm[0] = (byte)00;//msg[0]
             setpwm[1] = (byte)0xA0;//msg[1]
-            // The length byte here is 2 because CAN_SET_BRD_ID happens to equal 2. It covers the
-            // command and the duty byte.
-            setpwm[2] = (byte)CanCmd.CAN_SET_BRD_ID;
+            // The length byte 2 covers the command and the duty byte.
+            setpwm[2] = (byte)0x02;
             setpwm[3] = (byte)CanCmd.CAN_SET_PWM;
             setpwm[4] = dutycycle;
             EcuSim.WriteCan(setpwm);
@@ -286,7 +285,7 @@ namespace GenericHid
             byte[] drvrcmdb = new byte[5];
             drvrcmdb[0] = (byte)00;//msg[0]
             drvrcmdb[1] = (byte)0xA0;//msg[1]
-            drvrcmdb[2] = (byte)CanCmd.CAN_SET_BRD_ID;
+            drvrcmdb[2] = (byte)0x02;
             drvrcmdb[3] = (byte)CanCmd.CAN_DRIVER_CMD;
             drvrcmdb[4] = (byte)drvcmd;
             EcuSim.WriteCan(drvrcmdb);
@@ -303,7 +302,7 @@ namespace GenericHid
             byte[] drvrcmdb = new byte[5];
             drvrcmdb[0] = (byte) 0x00; //msg[0]
             drvrcmdb[1] = (byte) 0xA0; //msg[1]
-            drvrcmdb[2] = (byte) CanCmd.CAN_SET_BRD_ID;
+            drvrcmdb[2] = (byte) 0x02;
             drvrcmdb[3] = (byte) CanCmd.CAN_DRIVER_CMD;
             drvrcmdb[4] = (byte) drvcmd;
 
