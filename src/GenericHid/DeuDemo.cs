@@ -73,9 +73,9 @@ namespace GenericHid
             if (Settings.MirrorOptions.ECM_FastDischargeEN == true) MSB = (byte)(MSB | 0x40);
             if (Settings.MirrorOptions.ECM_FSR_highVmode == true) MSB = (byte)(MSB | 0x80);
 
-            CANconfig[0] = (byte)0;//msg[0]
-            CANconfig[1] = (byte)0xA0;//msg[1]
-            CANconfig[2] = (byte)0x08; 
+            CANconfig[0] = 0;//msg[0]
+            CANconfig[1] = 0xA0;//msg[1]
+            CANconfig[2] = 0x08; 
             CANconfig[3] = (byte)CanCmd.MIRROR_CONFIG1;
             CANconfig[4] = Settings.MirrorOptions.RetryXy;
             CANconfig[5] = Settings.MirrorOptions.RetryHeater;
@@ -224,9 +224,9 @@ namespace GenericHid
         public void SetBoardID(byte brdid)
         {
             byte[] setbrdid = new byte[5];
-            setbrdid[0] = (byte)00;//msg[0]
-            setbrdid[1] = (byte)0xA0;//msg[1]
-            setbrdid[2] = (byte)0x02;
+            setbrdid[0] = 00;//msg[0]
+            setbrdid[1] = 0xA0;//msg[1]
+            setbrdid[2] = 0x02;
             setbrdid[3] = (byte)CanCmd.CAN_SET_BRD_ID;
             setbrdid[4] = brdid;
             EcuSim.WriteCan(setbrdid);
@@ -236,11 +236,11 @@ namespace GenericHid
             // The request has a one-byte payload. The second WriteCan argument of 8 is passed for
             // the reply.
             byte[] setbrdid = new byte[4];
-            setbrdid[0] = (byte)00;//msg[0]
-            setbrdid[1] = (byte)0xA0;//msg[1]
-            setbrdid[2] = (byte)0x01;
+            setbrdid[0] = 00;//msg[0]
+            setbrdid[1] = 0xA0;//msg[1]
+            setbrdid[2] = 0x01;
             setbrdid[3] = (byte)CanCmd.CAN_GET_BRD_IDS;
-            EcuSim.WriteCan(setbrdid, (Byte)08);
+            EcuSim.WriteCan(setbrdid, 08);
         }
 
         /// <summary>
@@ -253,10 +253,10 @@ namespace GenericHid
             // This scales a percentage to 0..127: 50 becomes 63 and 99 becomes 125. Inputs above
             // 200 overflow the byte, and the cast result is not defined.
             dutycycle = (byte)(dutycycle * 1.27);
-            setpwm[0] = (byte)00;//msg[0]
-            setpwm[1] = (byte)0xA0;//msg[1]
+            setpwm[0] = 00;//msg[0]
+            setpwm[1] = 0xA0;//msg[1]
             // The length byte 2 covers the command and the duty byte.
-            setpwm[2] = (byte)0x02;
+            setpwm[2] = 0x02;
             setpwm[3] = (byte)CanCmd.CAN_SET_PWM;
             setpwm[4] = dutycycle;
             EcuSim.WriteCan(setpwm);
@@ -267,13 +267,13 @@ namespace GenericHid
         public void GetTemps()
         {
             byte[] gettemp = new byte[4];
-            gettemp[0] = (byte)00;//msg[0]
-            gettemp[1] = (byte)0xA0;//msg[1]
-            gettemp[2] = (byte)0x01;
+            gettemp[0] = 00;//msg[0]
+            gettemp[1] = 0xA0;//msg[1]
+            gettemp[2] = 0x01;
             gettemp[3] = (byte)CanCmd.CAN_GET_TEMP;
             // 0x0A is passed to WriteCan along with this request, and the same two-argument form
             // is used with 8 for board IDs and 0x0B for driver status.
-            EcuSim.WriteCan(gettemp, (Byte)0x0A);
+            EcuSim.WriteCan(gettemp, 0x0A);
         }
 
         /// <summary>
@@ -283,9 +283,9 @@ namespace GenericHid
         public void DriverCmd(DriverCmd drvcmd)
         {
             byte[] drvrcmdb = new byte[5];
-            drvrcmdb[0] = (byte)00;//msg[0]
-            drvrcmdb[1] = (byte)0xA0;//msg[1]
-            drvrcmdb[2] = (byte)0x02;
+            drvrcmdb[0] = 00;//msg[0]
+            drvrcmdb[1] = 0xA0;//msg[1]
+            drvrcmdb[2] = 0x02;
             drvrcmdb[3] = (byte)CanCmd.CAN_DRIVER_CMD;
             drvrcmdb[4] = (byte)drvcmd;
             EcuSim.WriteCan(drvrcmdb);
@@ -300,9 +300,9 @@ namespace GenericHid
             // The buffer holds header, length, command and driver command. The extra bytes up to
             // InLen+3 are added by WriteCan.
             byte[] drvrcmdb = new byte[5];
-            drvrcmdb[0] = (byte) 0x00; //msg[0]
-            drvrcmdb[1] = (byte) 0xA0; //msg[1]
-            drvrcmdb[2] = (byte) 0x02;
+            drvrcmdb[0] = 0x00; //msg[0]
+            drvrcmdb[1] = 0xA0; //msg[1]
+            drvrcmdb[2] = 0x02;
             drvrcmdb[3] = (byte) CanCmd.CAN_DRIVER_CMD;
             drvrcmdb[4] = (byte) drvcmd;
 
@@ -318,15 +318,15 @@ namespace GenericHid
         public void GetDriverStatus(CanRxCmd statuspacket)
         {
             byte[] drvrstatusrq = new byte[6];
-            drvrstatusrq[0] = (byte)00;//msg[0]
-            drvrstatusrq[1] = (byte)0xA0;//msg[1]
+            drvrstatusrq[0] = 00;//msg[0]
+            drvrstatusrq[1] = 0xA0;//msg[1]
             // The length is 3 because the payload is the command, the sub-command and the status
             // packet selector.
-            drvrstatusrq[2] = (byte)0x03;
+            drvrstatusrq[2] = 0x03;
             drvrstatusrq[3] = (byte)CanCmd.CAN_DRIVER_CMD;
             drvrstatusrq[4] = (byte)GenericHid.DriverCmd.GET_STATUS;
             drvrstatusrq[5] = (byte)statuspacket;
-            EcuSim.WriteCan(drvrstatusrq,(byte)0x0B);
+            EcuSim.WriteCan(drvrstatusrq,0x0B);
         }
         /// <summary>
         /// Function to request measured current from a Driver IC Channel
@@ -345,9 +345,9 @@ namespace GenericHid
         public void SetDriverCurrentMeasChannel(DrvChannels chn)
         {
             byte[] drvrcurmeas = new byte[6];
-            drvrcurmeas[0] = (byte)00;//msg[0]
-            drvrcurmeas[1] = (byte)0xA0;//msg[1]
-            drvrcurmeas[2] = (byte)0x03;
+            drvrcurmeas[0] = 00;//msg[0]
+            drvrcurmeas[1] = 0xA0;//msg[1]
+            drvrcurmeas[2] = 0x03;
             drvrcurmeas[3] = (byte)CanCmd.CAN_DRIVER_CMD;
             drvrcurmeas[4] = (byte)GenericHid.DriverCmd.SET_MEAS_CHN;
             drvrcurmeas[5] = (byte)chn;
@@ -363,9 +363,9 @@ namespace GenericHid
             set
             {
                 byte[] ecmVsetMesg = new byte[6];
-                ecmVsetMesg[0] = (byte)00;//msg[0]
-                ecmVsetMesg[1] = (byte)0xA0;//msg[1]
-                ecmVsetMesg[2] = (byte)0x03;
+                ecmVsetMesg[0] = 00;//msg[0]
+                ecmVsetMesg[1] = 0xA0;//msg[1]
+                ecmVsetMesg[2] = 0x03;
                 ecmVsetMesg[3] = (byte)CanCmd.CAN_DRIVER_CMD;
                 ecmVsetMesg[4] = (byte)GenericHid.DriverCmd.ECM_VSET;
                 ecmVsetMesg[5] = value;
