@@ -235,12 +235,12 @@ namespace GenericHid
         {
             // The request has a one-byte payload. The second WriteCan argument of 8 is passed for
             // the reply.
-            byte[] setbrdid = new byte[4];
-            setbrdid[0] = 00;//msg[0]
-            setbrdid[1] = 0xA0;//msg[1]
-            setbrdid[2] = 0x01;
-            setbrdid[3] = (byte)CanCmd.CAN_GET_BRD_IDS;
-            EcuSim.WriteCan(setbrdid, 08);
+            byte[] getbrdids = new byte[4];
+            getbrdids[0] = 00;//msg[0]
+            getbrdids[1] = 0xA0;//msg[1]
+            getbrdids[2] = 0x01;
+            getbrdids[3] = (byte)CanCmd.CAN_GET_BRD_IDS;
+            EcuSim.WriteCan(getbrdids, 08);
         }
 
         /// <summary>
