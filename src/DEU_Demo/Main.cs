@@ -93,11 +93,10 @@ namespace DEU_Demo
             //Deserialize Standard config file, sets all UI parameters to saved values
             try
             {
-                XML_structure xml_struct = new XML_structure();
                 stream = new FileStream("standard_config.xml", FileMode.Open);
                 // DTDs are prohibited and no resolver is set, so the file cannot pull in external
                 // entities.
-                xml_struct = (XML_structure)serializer.Deserialize(XmlReader.Create(stream, new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null }));
+                XML_structure xml_struct = (XML_structure)serializer.Deserialize(XmlReader.Create(stream, new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null }));
                 stream.Close();
 
                 // TrackBar.Value throws ArgumentOutOfRangeException when the value is outside
@@ -185,10 +184,9 @@ namespace DEU_Demo
         {
             if (e.EventSource == GenericHid.EventType.STATUSUPDATE)
             {
-                char[] versionbytes;
                 // The version byte is printed as two hex digits, and each digit becomes one part
                 // of the version. Example: Version 0x12 is shown as "1.2".
-                versionbytes = string.Format("{0:X2} ", EcuSim.Version).ToCharArray();
+                char[] versionbytes = string.Format("{0:X2} ", EcuSim.Version).ToCharArray();
                 ecuSimVersionXxToolStripMenuItem.Text = "EcuSim Version: " + versionbytes[0] + "." + versionbytes[1];
                 cANBaudrateXxxxToolStripMenuItem.Text = "CAN Baudrate: " + EcuSim.StatusCanBaudrate + "k";
 
@@ -536,14 +534,10 @@ namespace DEU_Demo
 
         internal static void DisplayException(string moduleName, Exception e)
         {
-            string exMsg = null;
-            string caption = null;
-
-            exMsg = "Exception: " + e.Message + "\r\n" +
+            string exMsg = "Exception: " + e.Message + "\r\n" +
             "Module: " + moduleName + "\r\n" +
             "Method: " + e.TargetSite.Name;
-            caption = "Unexpected Exception";
-            MessageBox.Show(exMsg, caption, MessageBoxButtons.OK);
+            MessageBox.Show(exMsg, "Unexpected Exception", MessageBoxButtons.OK);
             System.Diagnostics.Debug.Write(exMsg);
         }
         private void ErrorCode(byte errorcode)
@@ -780,9 +774,8 @@ namespace DEU_Demo
             {
                 try
                 {
-                    XML_structure xml_struct = new XML_structure();
                     stream = new FileStream(openFileDialog1.FileName, FileMode.Open);
-                    xml_struct = (XML_structure)serializer.Deserialize(XmlReader.Create(stream, new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null }));
+                    XML_structure xml_struct = (XML_structure)serializer.Deserialize(XmlReader.Create(stream, new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null }));
                     stream.Close();
                     tb_pwm.Value = xml_struct.global_pwm;
                     tb_ecm_level.Value = xml_struct.ecm_value;
@@ -846,7 +839,7 @@ namespace DEU_Demo
             // Each tick toggles LED1, so one full blink takes two ticks. Example: 1.0 s gives a
             // 500 ms interval. A value of 0 gives an interval of 0, which Timer.Interval rejects
             // with an exception.
-            this.timer_blinker.Interval = (int)(num_blinker_period.Value * new decimal(500));
+            this.timer_blinker.Interval = (int)(num_blinker_period.Value * 500);
         }
         private void btn_blinker_on_Click(object sender, EventArgs e)
         {
