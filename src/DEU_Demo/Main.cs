@@ -609,8 +609,7 @@ namespace DEU_Demo
         //ECM Control
         private void tb_ecm_level_Scroll(object sender, EventArgs e)
         {
-            // tb_ecm_level is limited to 0..63. The value is only stored here and is not sent by
-            // this method.
+            // tb_ecm_level is limited to 0..63. Setting ecmVset sends the level to the board at once.
             DeuDemo.ecmVset = (byte)tb_ecm_level.Value;
         }
 
