@@ -76,8 +76,8 @@ namespace DEU_Demo
 			this.saveToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
 			this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-			this.editToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-			this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+			this.ecuSimToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.reconnectToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.getStatusToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
 			this.ecuSimVersionXxToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -752,7 +752,7 @@ namespace DEU_Demo
 			// 
 			this.mainfrmmenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.fileToolStripMenuItem,
-            this.editToolStripMenuItem,
+            this.ecuSimToolStripMenuItem,
             this.toolsToolStripMenuItem});
 			this.mainfrmmenu.Location = new System.Drawing.Point(0, 0);
 			this.mainfrmmenu.Name = "mainfrmmenu";
@@ -803,26 +803,26 @@ namespace DEU_Demo
 			this.exitToolStripMenuItem.Text = "E&xit";
 			this.exitToolStripMenuItem.Click += new System.EventHandler(this.exitToolStripMenuItem_Click);
 			// 
-			// editToolStripMenuItem
+			// ecuSimToolStripMenuItem
 			// 
-			this.editToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripMenuItem1,
+			this.ecuSimToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.reconnectToolStripMenuItem,
             this.getStatusToolStripMenuItem,
             this.toolStripSeparator2,
             this.ecuSimVersionXxToolStripMenuItem,
             this.ecuSimChannelXxxToolStripMenuItem,
             this.cANBaudrateXxxxToolStripMenuItem});
-			this.editToolStripMenuItem.Name = "editToolStripMenuItem";
-			this.editToolStripMenuItem.Size = new System.Drawing.Size(58, 20);
-			this.editToolStripMenuItem.Text = "&EcuSim";
+			this.ecuSimToolStripMenuItem.Name = "ecuSimToolStripMenuItem";
+			this.ecuSimToolStripMenuItem.Size = new System.Drawing.Size(58, 20);
+			this.ecuSimToolStripMenuItem.Text = "&EcuSim";
 			// 
-			// toolStripMenuItem1
+			// reconnectToolStripMenuItem
 			// 
-			this.toolStripMenuItem1.Image = ((System.Drawing.Image)(resources.GetObject("toolStripMenuItem1.Image")));
-			this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-			this.toolStripMenuItem1.Size = new System.Drawing.Size(181, 22);
-			this.toolStripMenuItem1.Text = "ReConnect";
-			this.toolStripMenuItem1.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+			this.reconnectToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("reconnectToolStripMenuItem.Image")));
+			this.reconnectToolStripMenuItem.Name = "reconnectToolStripMenuItem";
+			this.reconnectToolStripMenuItem.Size = new System.Drawing.Size(181, 22);
+			this.reconnectToolStripMenuItem.Text = "ReConnect";
+			this.reconnectToolStripMenuItem.Click += new System.EventHandler(this.reconnectToolStripMenuItem_Click);
 			// 
 			// getStatusToolStripMenuItem
 			// 
@@ -1074,10 +1074,10 @@ namespace DEU_Demo
 		private System.Windows.Forms.ToolStripMenuItem saveToolStripMenuItem;
 		private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
 		private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
-		private System.Windows.Forms.ToolStripMenuItem editToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem ecuSimToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem toolsToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem optionsToolStripMenuItem;
-		private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
+		private System.Windows.Forms.ToolStripMenuItem reconnectToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem getStatusToolStripMenuItem;
 		private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
 		private System.Windows.Forms.ToolStripMenuItem ecuSimVersionXxToolStripMenuItem;

@@ -724,7 +724,7 @@ namespace DEU_Demo
         }
 
         //MenuStrip – Tools
-        private void toolStripMenuItem1_Click(object sender, EventArgs e)
+        private void reconnectToolStripMenuItem_Click(object sender, EventArgs e)
         {
             EcuSimConnect();
         }

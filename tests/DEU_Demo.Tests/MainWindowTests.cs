@@ -181,7 +181,7 @@ namespace DEU_Demo.Tests
         {
             foreach (string label in new[] { "lbl_sbcbrd", "lbl_driverbrd", "lbl_windowlifterbrd", "lbl_inputsbrd" })
                 Ctl(label).Text = "";
-            Menu("toolStripMenuItem1");
+            Menu("reconnectToolStripMenuItem");
             Wait(() => Ctl("lbl_inputsbrd").Text == "Discrete");
             Assert.AreEqual("L99PM62 NCV7707 RELAY", Ctl("lbl_sbcbrd").Text + " " + Ctl("lbl_driverbrd").Text + " " + Ctl("lbl_windowlifterbrd").Text);
 

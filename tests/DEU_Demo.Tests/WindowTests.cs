@@ -70,14 +70,14 @@ namespace DEU_Demo.Tests
                 ((NumericUpDown)Ctl(window, "num_brdid")).Value = 0x42;
                 ((Button)Ctl(window, "btn_write")).PerformClick();
                 Sent(mark, "00 A0 02 02 42");
-                Menu("toolStripMenuItem1");
+                Menu("reconnectToolStripMenuItem");
                 Wait(() => Ctl("lbl_driverbrd").Text == "L99DZ70");
 
                 // An ID not in Main's table, as an unprogrammed board reports: its hex value shows, and the labels after it are set too
                 ((NumericUpDown)Ctl(window, "num_brdid")).Value = 0x7F;
                 ((Button)Ctl(window, "btn_write")).PerformClick();
                 Ctl("lbl_inputsbrd").Text = "";
-                Menu("toolStripMenuItem1");
+                Menu("reconnectToolStripMenuItem");
                 Wait(() => Ctl("lbl_inputsbrd").Text == "Discrete");
                 Assert.AreEqual("0x7F RELAY", Ctl("lbl_driverbrd").Text + " " + Ctl("lbl_windowlifterbrd").Text);
             }
@@ -85,7 +85,7 @@ namespace DEU_Demo.Tests
             {
                 ((NumericUpDown)Ctl(window, "num_brdid")).Value = 0x41;
                 ((Button)Ctl(window, "btn_write")).PerformClick();
-                Menu("toolStripMenuItem1");
+                Menu("reconnectToolStripMenuItem");
                 Wait(() => Ctl("lbl_driverbrd").Text == "NCV7707");
                 window.Close();
             }
