@@ -475,12 +475,10 @@ namespace DEU_Demo
                     WindowLifterBoardID = e.data[12];
                     InputsBoardID = e.data[13];
 
-                    // An ID not in DeuBoards, such as an unprogrammed board's, shows as its hex value.
-                    string board;
-                    lbl_sbcbrd.Text = DeuBoards.TryGetValue(SBCBoardID, out board) ? board : "0x" + SBCBoardID.ToString("X2");
-                    lbl_driverbrd.Text = DeuBoards.TryGetValue(DriverBoardID, out board) ? board : "0x" + DriverBoardID.ToString("X2");
-                    lbl_windowlifterbrd.Text = DeuBoards.TryGetValue(WindowLifterBoardID, out board) ? board : "0x" + WindowLifterBoardID.ToString("X2");
-                    lbl_inputsbrd.Text = DeuBoards.TryGetValue(InputsBoardID, out board) ? board : "0x" + InputsBoardID.ToString("X2");
+                    lbl_sbcbrd.Text = BoardName(SBCBoardID);
+                    lbl_driverbrd.Text = BoardName(DriverBoardID);
+                    lbl_windowlifterbrd.Text = BoardName(WindowLifterBoardID);
+                    lbl_inputsbrd.Text = BoardName(InputsBoardID);
                     break;
                 #endregion
             }
@@ -539,6 +537,12 @@ namespace DEU_Demo
             "Method: " + e.TargetSite.Name;
             MessageBox.Show(exMsg, "Unexpected Exception", MessageBoxButtons.OK);
             System.Diagnostics.Debug.Write(exMsg);
+        }
+        // An ID not in DeuBoards, such as an unprogrammed board's, shows as its hex value.
+        private string BoardName(byte id)
+        {
+            string board;
+            return DeuBoards.TryGetValue(id, out board) ? board : "0x" + id.ToString("X2");
         }
         private void ErrorCode(byte errorcode)
         {
